@@ -1,0 +1,14 @@
+using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm;
+using Substrate.NetApi.Model.Types.Base;
+
+namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.staging_xcm_executor.traits.asset_transfer
+{
+    
+    
+    /// <summary>
+    /// >> Variant[staging_xcm_executor.traits.asset_transfer.TransferType]
+    /// </summary>
+    public sealed class EnumTransferType : BaseEnumExt<TransferType, BaseVoid, BaseVoid, BaseVoid, EnumVersionedLocation>
+    {
+    }
+}

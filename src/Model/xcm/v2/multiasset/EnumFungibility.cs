@@ -1,0 +1,15 @@
+using Substrate.NetApi.Model.Types.Base;
+using Substrate.NetApi.Model.Types.Primitive;
+using Substrate.NetApi.Model.Types.Struct;
+
+namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v2.multiasset
+{
+    
+    
+    /// <summary>
+    /// >> Variant[xcm.v2.multiasset.Fungibility]
+    /// </summary>
+    public sealed class EnumFungibility : BaseEnumExt<Fungibility, BaseCom<U128>, Generated.Model.xcm.v2.multiasset.EnumAssetInstance>
+    {
+    }
+}

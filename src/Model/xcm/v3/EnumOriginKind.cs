@@ -1,0 +1,29 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Substrate.NetApi.Attributes;
+using Substrate.NetApi.Model.Extrinsics;
+using Substrate.NetApi.Model.Meta;
+using Substrate.NetApi.Model.Types.Base;
+using Substrate.NetApi.Model.Types.Metadata.Base;
+using Schnorrkel = Substrate.NetApi.Schnorrkel;
+
+
+namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3
+{
+    /// <summary>
+    ///Auto-generated from xcm::v3::OriginKind
+    ///<br />
+    ///&gt;&gt; `xcm::v3::OriginKind` -&gt; `xcm::v3::OriginKind`
+    ///<br />
+    ///&gt;&gt; `xcm::v3::OriginKind::Native` -&gt; `()`
+    ///<br />
+    ///&gt;&gt; `xcm::v3::OriginKind::SovereignAccount` -&gt; `()`
+    ///<br />
+    ///&gt;&gt; `xcm::v3::OriginKind::Superuser` -&gt; `()`
+    ///<br />
+    ///&gt;&gt; `xcm::v3::OriginKind::Xcm` -&gt; `()`
+    ///</summary>
+    public sealed class EnumOriginKind : BaseEnum<Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3.OriginKind>
+    {
+    }
+}
