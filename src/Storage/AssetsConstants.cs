@@ -4,31 +4,19 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Storage
 {
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.bounded_collections.bounded_vec;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.cumulus_pallet_xcmp_queue;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.frame_support.PalletId;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.frame_support.weights;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.frame_system;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.pallet_bids_registration;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.pallet_bids_registration.types;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.primitive_types;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.sp_runtime;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.sp_runtime.generic.digest;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.sp_weights;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.staging_xcm.v3.multilocation;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.staging_xcm.v3.multilocation.junction;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.VersionedAssetId;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.VersionedMultiAssets;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.VersionedMultiLocation;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.VersionedXcm;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v2.junction;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v2.multiasset;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3.junctions;
     using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3.multiasset;
-    using Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3.multilocation;
     using Substrate.NetApi.Model.Extrinsics;
     using Substrate.NetApi.Model.Types.Base;
     using Substrate.NetApi.Model.Types.Primitive;
-    using Substrate.NetApi.Model.Types.Struct;
     
     
     /// <summary>

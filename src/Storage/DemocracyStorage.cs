@@ -10,7 +10,6 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Storage
     using Substrate.NetApi.Model.Types.Base;
     using Substrate.NetApi.Model.Types.Metadata.Base;
     using Substrate.NetApi.Model.Types.Primitive;
-    using Substrate.NetApi.Model.Types.Metadata.V14;
     using Substrate.Elvatro.NET.NetApiExt.Generated;
     
     

@@ -5,7 +5,6 @@ using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
-using Substrate.NetApi.Model.Types.Metadata.V14;
 using Substrate.NetApi.Model.Types.Primitive;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,6 +6,7 @@ using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
 using System;
+using Type = System.Type;
 using System.Threading;
 using System.Threading.Tasks;
 

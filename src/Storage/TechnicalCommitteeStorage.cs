@@ -8,6 +8,7 @@ using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
 using System;
+using Type = System.Type;
 using System.Threading;
 using System.Threading.Tasks;
 

@@ -1,7 +1,5 @@
 using Substrate.NetApi;
 using Substrate.NetApi.Attributes;
-using Substrate.NetApi.Exceptions;
-using Substrate.NetApi.Interfaces;
 
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.elvatro_runtime
 {

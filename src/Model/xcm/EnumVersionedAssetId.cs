@@ -6,7 +6,6 @@ using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Metadata.Base;
-using Schnorrkel = Substrate.NetApi.Schnorrkel;
 
 
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm

@@ -9,7 +9,6 @@ using Substrate.NetApi.Model.Meta;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Metadata.Base;
 using Substrate.NetApi.Model.Types.Primitive;
-using Schnorrkel = Substrate.NetApi.Schnorrkel;
 
 
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3

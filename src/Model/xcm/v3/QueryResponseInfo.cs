@@ -11,7 +11,6 @@ using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Metadata.Base;
 using Substrate.NetApi.Model.Types.Primitive;
 using System.Collections.Generic;
-using Schnorrkel = Substrate.NetApi.Schnorrkel;
 
 
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3

@@ -1,6 +1,5 @@
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
-using Substrate.NetApi.Model.Types.Struct;
 
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v2.multiasset
 {
