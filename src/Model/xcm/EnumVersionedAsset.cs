@@ -11,6 +11,16 @@ using Substrate.NetApi.Model.Types.Metadata.Base;
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm
 {
     /// <summary>
+    /// >> VersionedAsset
+    /// </summary>
+    public enum VersionedAsset
+    {
+        V2 = 1,
+        V3 = 3,
+        V4 = 4,
+    }
+    
+    /// <summary>
     ///Auto-generated from xcm_pallet::VersionedAsset
     ///<br />
     ///&gt;&gt; Versioned (Latest) `MultiAsset`.

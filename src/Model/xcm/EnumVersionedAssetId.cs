@@ -11,6 +11,15 @@ using Substrate.NetApi.Model.Types.Metadata.Base;
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm
 {
     /// <summary>
+    /// >> VersionedAssetId
+    /// </summary>
+    public enum VersionedAssetId
+    {
+        V3 = 3,
+        V4 = 4,
+    }
+    
+    /// <summary>
     ///Auto-generated from xcm_pallet::VersionedAssetId
     ///<br />
     ///&gt;&gt; Versioned (Latest) `AssetId`.

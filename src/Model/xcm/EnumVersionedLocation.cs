@@ -10,6 +10,16 @@ using Substrate.NetApi.Model.Types.Metadata.Base;
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm
 {
     /// <summary>
+    /// >> VersionedLocation
+    /// </summary>
+    public enum VersionedLocation
+    {
+        V2 = 1,
+        V3 = 3,
+        V4 = 4,
+    }
+    
+    /// <summary>
     ///Auto-generated from xcm_pallet::VersionedLocation
     ///<br />
     ///&gt;&gt; Versioned (Latest) `Location`.

@@ -10,6 +10,16 @@ using Substrate.NetApi.Model.Types.Metadata.Base;
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm
 {
     /// <summary>
+    /// >> VersionedResponse
+    /// </summary>
+    public enum VersionedResponse
+    {
+        V2 = 2,
+        V3 = 3,
+        V4 = 4,
+    }
+    
+    /// <summary>
     ///Auto-generated from xcm_pallet::VersionedResponse
     ///<br />
     ///&gt;&gt; Versioned (latest) response type.

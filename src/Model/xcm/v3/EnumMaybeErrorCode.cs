@@ -11,6 +11,16 @@ using Substrate.NetApi.Model.Types.Metadata.Base;
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3
 {
     /// <summary>
+    /// >> MaybeErrorCode
+    /// </summary>
+    public enum MaybeErrorCode
+    {
+        Success = 0,
+        Error = 1,
+        TruncatedError = 2
+    }
+    
+    /// <summary>
     ///Auto-generated from xcm::v3::MaybeErrorCode
     ///<br />
     ///&gt;&gt; `xcm::v3::MaybeErrorCode` -&gt; `xcm::v3::MaybeErrorCode`

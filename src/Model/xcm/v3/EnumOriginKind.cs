@@ -10,6 +10,17 @@ using Substrate.NetApi.Model.Types.Metadata.Base;
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3
 {
     /// <summary>
+    /// >> OriginKind
+    /// </summary>
+    public enum OriginKind
+    {
+        Native = 0,
+        SovereignAccount = 1,
+        Superuser = 2,
+        Xcm = 3
+    }
+    
+    /// <summary>
     ///Auto-generated from xcm::v3::OriginKind
     ///<br />
     ///&gt;&gt; `xcm::v3::OriginKind` -&gt; `xcm::v3::OriginKind`

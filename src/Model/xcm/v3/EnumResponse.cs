@@ -14,6 +14,19 @@ using Substrate.NetApi.Model.Types.Primitive;
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3
 {
     /// <summary>
+    /// >> Response
+    /// </summary>
+    public enum Response
+    {
+        Null = 0,
+        Assets = 1,
+        ExecutionResult = 2,
+        Version = 3,
+        PalletsInfo = 4,
+        DispatchResult = 5
+    }
+    
+    /// <summary>
     ///Auto-generated from xcm::v3::Response
     ///<br />
     ///&gt;&gt; `xcm::v3::Response` -&gt; `xcm::v3::Response`

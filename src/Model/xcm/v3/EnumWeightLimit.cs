@@ -11,6 +11,15 @@ using Substrate.NetApi.Model.Types.Metadata.Base;
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3
 {
     /// <summary>
+    /// >> WeightLimit
+    /// </summary>
+    public enum WeightLimit
+    {
+        Unlimited = 0,
+        Limited = 1
+    }
+    
+    /// <summary>
     ///Auto-generated from xcm::v3::WeightLimit
     ///<br />
     ///&gt;&gt; `xcm::v3::WeightLimit` -&gt; `xcm::v3::WeightLimit`

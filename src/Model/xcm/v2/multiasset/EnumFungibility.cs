@@ -6,6 +6,15 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v2.multiasset
     
     
     /// <summary>
+    /// >> Fungibility
+    /// </summary>
+    public enum Fungibility
+    {
+        Fungible = 0,
+        NonFungible = 1,
+    }
+    
+    /// <summary>
     /// >> Variant[xcm.v2.multiasset.Fungibility]
     /// </summary>
     public sealed class EnumFungibility : BaseEnumExt<Fungibility, BaseCom<U128>, Generated.Model.xcm.v2.multiasset.EnumAssetInstance>

@@ -1,0 +1,19 @@
+using Substrate.NetApi.Model.Types.Base;
+
+namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.cumulus_pallet_xcm.pallet
+{
+    /// <summary>
+    /// >> Event
+    /// </summary>
+    public enum Event
+    {
+    }
+
+    /// <summary>
+    /// >> Variant[cumulus_pallet_xcm.pallet.Event]
+    /// No file of this project says what the variants carry, so decoding gives the variant index only.
+    /// </summary>
+    public sealed class EnumEvent : BaseEnum<Event>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using Substrate.NetApi.Model.Types.Base;
+
+namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.orml_vesting.module
+{
+    /// <summary>
+    /// >> Event
+    /// </summary>
+    public enum Event
+    {
+    }
+
+    /// <summary>
+    /// >> Variant[orml_vesting.module.Event]
+    /// No file of this project says what the variants carry, so decoding gives the variant index only.
+    /// </summary>
+    public sealed class EnumEvent : BaseEnum<Event>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using Substrate.NetApi.Model.Types.Base;
+
+namespace Substrate.Elvatro.NET.NetApiExt.Generated.Model.pallet_collective.pallet
+{
+    /// <summary>
+    /// >> Call
+    /// </summary>
+    public enum Call
+    {
+    }
+
+    /// <summary>
+    /// >> Variant[pallet_collective.pallet.Call]
+    /// No file of this project says what the variants carry, so decoding gives the variant index only.
+    /// </summary>
+    public sealed class EnumCall : BaseEnum<Call>
+    {
+    }
+}
