@@ -14,7 +14,7 @@ namespace NodeStandIn
                 Environment.Exit(2);
             }
             var port = args.Length > 1 ? int.Parse(args[1]) : 9944;
-            await using var node = NodeStandIn.FromFile(args[0]);
+            await using var node = StandInNode.FromFile(args[0]);
             await node.StartAsync(port);
             Console.WriteLine($"Node stand-in listening on {node.Url}");
             await Task.Delay(System.Threading.Timeout.Infinite);

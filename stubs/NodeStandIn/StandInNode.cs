@@ -18,21 +18,21 @@ using StreamJsonRpc;
 
 namespace NodeStandIn
 {
-    public sealed class NodeStandIn : IAsyncDisposable
+    public sealed class StandInNode : IAsyncDisposable
     {
         // Keys and values as lower-case hex without 0x, so that keys compare as bytes.
         private readonly Dictionary<string, string> _storage;
         private WebApplication _app;
 
-        public NodeStandIn(IDictionary<string, string> storage)
+        public StandInNode(IDictionary<string, string> storage)
         {
             _storage = storage.ToDictionary(entry => Normalize(entry.Key), entry => Normalize(entry.Value));
         }
 
         /// <summary>Reads a storage map written as a JSON object: { "0x&lt;key&gt;": "0x&lt;value&gt;" }.</summary>
-        public static NodeStandIn FromFile(string path)
+        public static StandInNode FromFile(string path)
         {
-            return new NodeStandIn(JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(path)));
+            return new StandInNode(JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(path)));
         }
 
         /// <summary>The websocket address it listens on, once started.</summary>
@@ -67,7 +67,7 @@ namespace NodeStandIn
             }
             using var socket = await context.WebSockets.AcceptWebSocketAsync();
             using var rpc = new JsonRpc(new WebSocketMessageHandler(socket));
-            rpc.AddLocalRpcMethod(typeof(NodeStandIn).GetMethod(nameof(GetStorage)), this, new JsonRpcMethodAttribute("state_getStorage"));
+            rpc.AddLocalRpcMethod(typeof(StandInNode).GetMethod(nameof(GetStorage)), this, new JsonRpcMethodAttribute("state_getStorage"));
             rpc.StartListening();
             await rpc.Completion.ContinueWith(_ => { });
         }
