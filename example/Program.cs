@@ -27,8 +27,7 @@ var proposals = await client.TechnicalCommitteeStorage.Proposals(null, token);
 foreach (var hash in proposals?.Value.Value ?? Array.Empty<H256>())
 {
     var call = await client.TechnicalCommitteeStorage.ProposalOf(hash, null, token);
-    var palletCall = (BaseType)call.Value2;
-    Console.WriteLine($"TechnicalCommittee.ProposalOf({Show(hash)}): {call.Value}.{palletCall} {Show(((dynamic)palletCall).Value2)}");
+    Console.WriteLine($"TechnicalCommittee.ProposalOf({Show(hash)}): {call.Value}.{call.Value2} {Show(((dynamic)call.Value2).Value2)}");
 }
 
 var prime = await client.TechnicalCommitteeMembershipStorage.Prime(null, token);

@@ -208,10 +208,7 @@ namespace Substrate.NetApi.Model.Types.Base
             Consumed(byteArray, start, p);
         }
     }
-}
 
-namespace Substrate.NetApi.Model.Types.Base
-{
     /// <summary>
     /// An enum whose variants carry values: index byte i, then the value of the type at place i.
     /// The arities of Arities.cs hand their type arguments, after the enum, to this codec.

@@ -1,63 +1,15 @@
-using Substrate.NetApi.Attributes;
-using Substrate.NetApi.Model.Types.Base;
-using Substrate.NetApi.Model.Types.Metadata.Base;
-using Substrate.NetApi.Model.Types.Primitive;
-using System.Collections.Generic;
-
 namespace Substrate.Elvatro.NET.NetApiExt.Generated.Types.Base
 {
     
     
     /// <summary>
-    /// >> Type
+    /// >> [U8; 8]
     /// </summary>
-    [SubstrateNodeType(TypeDefEnum.Composite)]
-    public sealed class Arr8U8 : BaseType
+    public sealed class Arr8U8 : ArrU8
     {
         
-        /// <summary>
-        /// >> value: 8 U8, no length prefix
-        /// </summary>
-        public U8[] Value { get; set; }
-        
-        /// <summary>
-        /// >> TypeName
-        /// </summary>
-        public override string TypeName()
+        public Arr8U8() : base(8)
         {
-            return "[U8; 8]";
-        }
-        
-        /// <summary>
-        /// >> Encode
-        /// </summary>
-        public override byte[] Encode()
-        {
-            List<byte> result = new List<byte>();
-            foreach (var v in this.Value)
-            {
-                result.AddRange(v.Encode());
-            }
-            return result.ToArray();
-        }
-        
-        /// <summary>
-        /// >> Decode
-        /// </summary>
-        public override void Decode(byte[] byteArray, ref int p)
-        {
-            int start = p;
-            var array = new U8[8];
-            for (var i = 0; i < array.Length; i++)
-            {
-                array[i] = new U8();
-                array[i].Decode(byteArray, ref p);
-            }
-            this.Value = array;
-            int bytesLength = p - start;
-            this.TypeSize = bytesLength;
-            this.Bytes = new byte[bytesLength];
-            System.Array.Copy(byteArray, start, this.Bytes, 0, bytesLength);
         }
     }
 }
