@@ -17,7 +17,7 @@ namespace NodeStandIn
             await using var node = StandInNode.FromFile(args[0]);
             await node.StartAsync(port);
             Console.WriteLine($"Node stand-in listening on {node.Url}");
-            await Task.Delay(System.Threading.Timeout.Infinite);
+            await node.WaitForShutdownAsync();
         }
     }
 }

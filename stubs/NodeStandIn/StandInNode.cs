@@ -12,6 +12,7 @@ using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using StreamJsonRpc;
@@ -51,6 +52,9 @@ namespace NodeStandIn
             var address = _app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
             Url = new Uri(address.Replace("http://", "ws://"));
         }
+
+        /// <summary>Completes once the host has stopped, as it does on Ctrl+C or SIGTERM.</summary>
+        public Task WaitForShutdownAsync() => _app.WaitForShutdownAsync();
 
         /// <summary>The stored value of a key as 0x hex, or null where nothing is stored.</summary>
         public string GetStorage(string key, string blockhash = null)
