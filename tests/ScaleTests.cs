@@ -36,6 +36,13 @@ namespace Substrate.Elvatro.NET.NetApiExt.Tests
         }
 
         [Fact]
+        public void AU128TooWideForItsSixteenBytesIsRefused()
+        {
+            Assert.Equal("0x" + new string('F', 32), Hex(U128(BigInteger.Pow(2, 128) - 1)));
+            Assert.Throws<OverflowException>(() => U128(BigInteger.Pow(2, 128)).Encode());
+        }
+
+        [Fact]
         public void OptionsAreATagThenTheValue()
         {
             Assert.False(Decode<BaseOpt<U32>>("0x00").OptionFlag);

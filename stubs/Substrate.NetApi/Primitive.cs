@@ -19,7 +19,10 @@ namespace Substrate.NetApi.Model.Types.Primitive
         public override byte[] Encode()
         {
             var bytes = new byte[_width];
-            BigInteger.CreateTruncating(Value).TryWriteBytes(bytes, out _, isUnsigned: true);
+            if (!BigInteger.CreateTruncating(Value).TryWriteBytes(bytes, out _, isUnsigned: true))
+            {
+                throw new OverflowException($"{Value} does not fit in {_width} bytes");
+            }
             return bytes;
         }
 
