@@ -14,7 +14,7 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Storage
     /// 
     ///			>> Method of section: 35
     /// 
-    ///			Generated from {class_name}::functions
+    ///			Generated from XTokens::functions
     ///		
     /// </summary>
     public sealed class XTokensCalls
@@ -38,7 +38,7 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Storage
             parameters.AddRange(dest_weight_limit.Encode());
             // 35 is the module index and 0 the call index within it; both must match the node's
             // runtime metadata, or the node will dispatch a different call or reject it.
-            return new Method(35, "XTokens", (byte)0, "transfer", parameters.ToArray());
+            return new Method(35, "XTokens", 0, "transfer", parameters.ToArray());
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Storage
             parameters.AddRange(dest_weight_limit.Encode());
             // Call index 1; the name string is for display, and only the two numeric indices
             // select the call on the node.
-            return new Method(35, "XTokens", (byte)1, "transfer_multiasset", parameters.ToArray());
+            return new Method(35, "XTokens", 1, "transfer_multiasset", parameters.ToArray());
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Storage
             parameters.AddRange(dest_weight_limit.Encode());
             // Call index 2; the byte layout differs from transfer only by the fee inserted after
             // the amount.
-            return new Method(35, "XTokens", (byte)2, "transfer_with_fee", parameters.ToArray());
+            return new Method(35, "XTokens", 2, "transfer_with_fee", parameters.ToArray());
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Storage
             parameters.AddRange(dest.Encode());
             parameters.AddRange(dest_weight_limit.Encode());
             // Call index 3.
-            return new Method(35, "XTokens", (byte)3, "transfer_multiasset_with_fee", parameters.ToArray());
+            return new Method(35, "XTokens", 3, "transfer_multiasset_with_fee", parameters.ToArray());
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Storage
             parameters.AddRange(dest.Encode());
             parameters.AddRange(dest_weight_limit.Encode());
             // Call index 4.
-            return new Method(35, "XTokens", (byte)4, "transfer_multicurrencies", parameters.ToArray());
+            return new Method(35, "XTokens", 4, "transfer_multicurrencies", parameters.ToArray());
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Storage
             parameters.AddRange(dest_weight_limit.Encode());
             // Call index 5; the layout is the same as transfer_multicurrencies except for the type
             // of the first argument.
-            return new Method(35, "XTokens", (byte)5, "transfer_multiassets", parameters.ToArray());
+            return new Method(35, "XTokens", 5, "transfer_multiassets", parameters.ToArray());
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Substrate.Elvatro.NET.NetApiExt.Generated.Storage
     /// 
     ///			>> Constants
     /// 
-    ///			Generated from {class_name}::constant_info
+    ///			Generated from XTokens::constant_info
     ///		
     /// </summary>
     public sealed class XTokensConstants
