@@ -17,7 +17,7 @@ using static Substrate.Elvatro.NET.NetApiExt.Tests.Values;
 
 namespace Substrate.Elvatro.NET.NetApiExt.Tests
 {
-    /// <summary>Jobs 5 to 10: each Calls class builds a Method whose bytes are pallet index, call index, arguments.</summary>
+    /// <summary>Each Calls class builds a Method whose bytes are pallet index, call index, arguments.</summary>
     public class CallsTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Substrate.Elvatro.NET.NetApiExt.Tests
 {
-    /// <summary>Job 11: the runtime constants decode from their stored hex.</summary>
+    /// <summary>The runtime constants decode from their stored hex.</summary>
     public class ConstantsTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Democracy = Substrate.Elvatro.NET.NetApiExt.Generated.Model.pallet_democra
 
 namespace Substrate.Elvatro.NET.NetApiExt.Tests
 {
-    /// <summary>Job 13: calls and events decode through the runtime's enums.</summary>
+    /// <summary>Calls and events decode through the runtime's enums.</summary>
     public class RuntimeTests
     {
         private const string ProposalHash = "CEB6D2DA2DF51CE688EF70033FF86E7B7CC530E25D5C5BFEF509E57BABE99572";

@@ -15,7 +15,7 @@ using static Substrate.Elvatro.NET.NetApiExt.Tests.Values;
 
 namespace Substrate.Elvatro.NET.NetApiExt.Tests
 {
-    /// <summary>The SCALE rules that the jobs rest on.</summary>
+    /// <summary>The SCALE rules that storage, calls and XCM types rest on.</summary>
     public class ScaleTests
     {
         [Theory]

@@ -16,7 +16,7 @@ using static Substrate.Elvatro.NET.NetApiExt.Tests.Values;
 namespace Substrate.Elvatro.NET.NetApiExt.Tests
 {
     /// <summary>
-    /// Jobs 1 to 4: each storage class reads through SubstrateClientExt from the node stand-in.
+    /// Each storage class reads through SubstrateClientExt from the node stand-in.
     /// Keys are written out as hex: twox128 of pallet and item, then each key through its hasher.
     /// </summary>
     public class StorageTests

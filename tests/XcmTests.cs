@@ -14,7 +14,7 @@ using V3 = Substrate.Elvatro.NET.NetApiExt.Generated.Model.xcm.v3;
 
 namespace Substrate.Elvatro.NET.NetApiExt.Tests
 {
-    /// <summary>Job 12: XCM types decode from hex, read back, and encode to the same hex.</summary>
+    /// <summary>XCM types decode from hex, read back, and encode to the same hex.</summary>
     public class XcmTests
     {
         [Fact]
